@@ -3,8 +3,8 @@ using System;
 public class Brother
 {
     /// <summary>
-    /// Matched against the whole phrase, so "ты" fires for any question starting or ending with it,
-    /// e.g. "кто ты".
+    /// Matched against the whole phrase, so "ты" fires for any question starting or ending with it
+    /// that no name or self key answered, e.g. "кто ты".
     /// </summary>
     public String[] brothers = { "ты", "а ты" };
     public String[] brothers1 = {"я вообще то программа", "естественно", "ну как сказать, я так то не человек", "не забывай - я не настоящий",

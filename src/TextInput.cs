@@ -171,8 +171,8 @@ public class TextInput : MonoBehaviour
                 foreach (string ayn in yo.yournames)    //  Вопрос про твое имя
                 {
                     // One phrase can match several keys, e.g. "как тебя зовут" also ends with
-                    // "тебя зовут". Each match rewrites the reply and calls playerAdv again.
-                    if (a.StartsWith(ayn) || a.EndsWith(ayn))
+                    // "тебя зовут". Only the first writes the reply and calls playerAdv.
+                    if ((a.StartsWith(ayn) || a.EndsWith(ayn)) && ques < 1)
                     {
                         brother.text = yo.print().ToString();
                         n++;
@@ -184,16 +184,20 @@ public class TextInput : MonoBehaviour
                 {
                     if (a.StartsWith(about) || a.EndsWith(about))
                     {
+                        // This may replace a name reply ("как у тебя" ends with "тебя"), but one
+                        // key of this list is enough.
                         brother.text = ab.print().ToString();
                         n++;
                         ques++;
                         playerAdv();
+                        break;
                     }
                 }
 
                 foreach (string you in br.brothers)          //  Вопрос "А ты?"
                 {
-                    if (a.StartsWith(you) || a.EndsWith(you))
+                    // Only when no name or self key answered, as "ты" also ends "как ты".
+                    if ((a.StartsWith(you) || a.EndsWith(you)) && ques < 1)
                     {
                         brother.text = br.print().ToString();
                         n++;

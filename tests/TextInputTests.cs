@@ -76,23 +76,26 @@ public class TextInputTests
     public void ShowsAnAdOnEveryThirdMessage()
     {
         TextWriter screen = Console.Out;
-        bool[] shown = new bool[6];
+        // "как ты" also ends with the Brother key "ты": its how-are-you reply must stay, with one ad.
+        String[] phrases = { "привет", "как ты" };
+        String[][] pools = { new Greeting().greetings1, new Aboutbrother().aboutbrothers1 };
+        int[] shown = new int[6];
         try
         {
             for (int i = 0; i < shown.Length; i++)
             {
                 StringWriter captured = new StringWriter();
                 Console.SetOut(captured);
-                // Counters reset for each message, so every greeting gets its reply.
-                Assert.Contains(Say("привет"), new Greeting().greetings1);
-                shown[i] = captured.ToString().Contains(Advertisement.ShownLine);
+                // Counters reset for each message, so every phrase gets its reply.
+                Assert.Contains(Say(phrases[i % 2]), pools[i % 2]);
+                shown[i] = captured.ToString().Split(Advertisement.ShownLine).Length - 1;
             }
         }
         finally
         {
             Console.SetOut(screen);
         }
-        Assert.Single(Array.FindAll(shown[..3], ad => ad));
+        Assert.Equal(1, shown[0] + shown[1] + shown[2]);
         Assert.Equal(shown[..3], shown[3..]);
     }
 
