@@ -110,7 +110,7 @@ public class TextInput : MonoBehaviour
                 // written.
                 if (s.StartsWith(g.greetings[i]) && n < 1)
                 {
-                    brother.text = g.print().ToString();
+                    brother.text = g.print();
                     n++;
                     playerAdv();
                 }
@@ -123,7 +123,7 @@ public class TextInput : MonoBehaviour
             {
                 if (s.EndsWith(f.farewells[i]) && n < 1)
                 {
-                    brother.text = f.print().ToString();
+                    brother.text = f.print();
                     n++;
                     goodbye++;
                     playerAdv();
@@ -137,7 +137,7 @@ public class TextInput : MonoBehaviour
             {
                 if (s.StartsWith(jo.jokes[i]) && n < 1)
                 {
-                    brother.text = jo.print().ToString();
+                    brother.text = jo.print();
                     n++;
                     talejoke++;
                     playerAdv();
@@ -152,7 +152,7 @@ public class TextInput : MonoBehaviour
                 // farewell and replace that reply.
                 if (s.StartsWith(ta.tales[i]) && talejoke < 1)
                 {
-                    brother.text = un.print().ToString();
+                    brother.text = un.print();
                     n++;
                     talejoke++;
                     playerAdv();
@@ -174,7 +174,7 @@ public class TextInput : MonoBehaviour
                     // "тебя зовут". Only the first writes the reply and calls playerAdv.
                     if ((a.StartsWith(ayn) || a.EndsWith(ayn)) && ques < 1)
                     {
-                        brother.text = yo.print().ToString();
+                        brother.text = yo.print();
                         n++;
                         ques++;
                         playerAdv();
@@ -186,7 +186,7 @@ public class TextInput : MonoBehaviour
                     {
                         // This may replace a name reply ("как у тебя" ends with "тебя"), but one
                         // key of this list is enough.
-                        brother.text = ab.print().ToString();
+                        brother.text = ab.print();
                         n++;
                         ques++;
                         playerAdv();
@@ -199,7 +199,7 @@ public class TextInput : MonoBehaviour
                     // Only when no name or self key answered, as "ты" also ends "как ты".
                     if ((a.StartsWith(you) || a.EndsWith(you)) && ques < 1)
                     {
-                        brother.text = br.print().ToString();
+                        brother.text = br.print();
                         n++;
                         ques++;
                         playerAdv();
@@ -212,7 +212,7 @@ public class TextInput : MonoBehaviour
                     {
                         if (s1.StartsWith(weather) || s1.EndsWith(weather))
                         {
-                            brother.text = we.print().ToString();
+                            brother.text = we.print();
                             n++;
                             ques++;
                             playerAdv();
@@ -223,7 +223,7 @@ public class TextInput : MonoBehaviour
                 // Used only when no name, self, "you" or weather key matched this phrase.
                 if (ques < 1)       // Вопрос Не понял(
                 {
-                    brother.text = un.print().ToString();
+                    brother.text = un.print();
                     n++;
                     ques++;
                     playerAdv();
@@ -236,7 +236,7 @@ public class TextInput : MonoBehaviour
         // set n by now.
         if (n == 0)                                         // Ничего не подошло - общий ответ
         {
-            brother.text = this.a.print().ToString();
+            brother.text = this.a.print();
             n++;
             playerAdv();
         }
