@@ -78,10 +78,9 @@ public class TextInput : MonoBehaviour
             debug.text = "false";
         }
     }
-    void SubmitInput(string arge)                       // Функция, которая отвечает за ввод
+    void SubmitInput(string text)                       // Функция, которая отвечает за ввод
     {
-        String a1 = arge;                               // Переменная для ФУНКЦИЙ Введенного от пользоателя текста
-        output.text = a1;                               // Выводим туда, куда мы хотеди вывести
+        output.text = text;                             // Выводим туда, куда мы хотеди вывести
         input.text = string.Empty;                      // После ввода поле пустое
         input.ActivateInputField();                     // Активируем поле для ввода без необходимости нажатия
 
@@ -96,10 +95,10 @@ public class TextInput : MonoBehaviour
         
         // Lower-casing makes matching case-insensitive, since all keys in the phrase classes are
         // lower case.
-        String a = a1.ToLower();                        // Переменная для сравнения Введенного - все в нижний регистр
+        String phrase = text.ToLower();                 // Переменная для сравнения Введенного - все в нижний регистр
         // Split() with no arguments splits on any whitespace. Repeated spaces give empty words,
         // which match no key because every key is non-empty.
-        String[] words = a.Split();                     // Разделяем текст. с пробелами оставаясь эл-ми массива
+        String[] words = phrase.Split();                // Разделяем текст. с пробелами оставаясь эл-ми массива
 
         // Matching is per word, so greeting keys that contain a space can never match.
         foreach (string s in words)                     // Проверка на приветствие
@@ -166,13 +165,13 @@ public class TextInput : MonoBehaviour
         {
                                                         // Если хоть одно из местоимений есть в массиве question 
                                                         // И оно заканчивает или начинается фразу пользователя
-            if (ques < 1 && (a.EndsWith(q.questions[i]) || a.StartsWith(q.questions[i])))
+            if (ques < 1 && (phrase.EndsWith(q.questions[i]) || phrase.StartsWith(q.questions[i])))
             {
                 foreach (string ayn in yo.yournames)    //  Вопрос про твое имя
                 {
                     // One phrase can match several keys, e.g. "как тебя зовут" also ends with
                     // "тебя зовут". Only the first writes the reply and calls playerAdv.
-                    if ((a.StartsWith(ayn) || a.EndsWith(ayn)) && ques < 1)
+                    if ((phrase.StartsWith(ayn) || phrase.EndsWith(ayn)) && ques < 1)
                     {
                         brother.text = yo.print();
                         n++;
@@ -182,7 +181,7 @@ public class TextInput : MonoBehaviour
                 }
                 foreach (string about in ab.aboutbrothers)     //  Вопрос про самого брата
                 {
-                    if (a.StartsWith(about) || a.EndsWith(about))
+                    if (phrase.StartsWith(about) || phrase.EndsWith(about))
                     {
                         // This may replace a name reply ("как у тебя" ends with "тебя"), but one
                         // key of this list is enough.
@@ -197,7 +196,7 @@ public class TextInput : MonoBehaviour
                 foreach (string you in br.brothers)          //  Вопрос "А ты?"
                 {
                     // Only when no name or self key answered, as "ты" also ends "как ты".
-                    if ((a.StartsWith(you) || a.EndsWith(you)) && ques < 1)
+                    if ((phrase.StartsWith(you) || phrase.EndsWith(you)) && ques < 1)
                     {
                         brother.text = br.print();
                         n++;
@@ -236,7 +235,7 @@ public class TextInput : MonoBehaviour
         // set n by now.
         if (n == 0)                                         // Ничего не подошло - общий ответ
         {
-            brother.text = this.a.print();
+            brother.text = a.print();
             n++;
             playerAdv();
         }
