@@ -167,11 +167,11 @@ public class TextInput : MonoBehaviour
                                                         // И оно заканчивает или начинается фразу пользователя
             if (ques < 1 && (phrase.EndsWith(q.questions[i]) || phrase.StartsWith(q.questions[i])))
             {
-                foreach (string ayn in yo.yournames)    //  Вопрос про твое имя
+                foreach (string yourname in yo.yournames)     //  Вопрос про твое имя
                 {
                     // One phrase can match several keys, e.g. "как тебя зовут" also ends with
                     // "тебя зовут". Only the first writes the reply and calls playerAdv.
-                    if ((phrase.StartsWith(ayn) || phrase.EndsWith(ayn)) && ques < 1)
+                    if ((phrase.StartsWith(yourname) || phrase.EndsWith(yourname)) && ques < 1)
                     {
                         brother.text = yo.print();
                         n++;
